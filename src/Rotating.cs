@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Rotating : MonoBehaviour {
 
+	public float moveSpeed;
+
 	public Rotating(){
 		this.moveSpeed = 0.1f;
 	}
